@@ -59,7 +59,7 @@ public class Dashboard : MonoBehaviour {
 		if(	(curGear > 0) && (vc.speed > 1.0f) )
 		{
 			mLblGear.color = Color.green;
-			mLblGear.text = string.Empty + curGear;
+			mLblGear.text = curGear.ToString();
 		}
 		else if( vc.speed > 1.0f )
 		{
